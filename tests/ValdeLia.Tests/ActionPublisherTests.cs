@@ -26,6 +26,9 @@ namespace ValdeLia.Tests
             }
             Assert.Equal(new[] { "UserUpgrade" }, first);
             Assert.Equal(new[] { "UserUpgrade" }, second);
+
+            // With nobody subscribed, buying still goes on to close the dialog.
+            SoftUtility.ActionPublisher.OnUserAction("UserUpgrade");
         }
     }
 }
